@@ -7,6 +7,10 @@ namespace Vector.CANalyzer
   using System.Runtime.CompilerServices;
   using System.Windows.Forms;
 
+  public interface IComponent
+  {
+  }
+
   public interface IConfiguredFrameOrPDU : IConfiguredEvent
   {
     string NetworkName { get; }
@@ -293,6 +297,10 @@ namespace Vector.CANalyzer
     void PostCaptureControl();
   }
 
+  public interface ISerializationTargetChooser
+  {
+  }
+
   public interface ISignalBufferingRuntimeHook : IRuntimeHook
   {
     ISignalEventBuffer EventBuffer { get; }
@@ -426,6 +434,10 @@ namespace Vector.CANalyzer
       CAPL = 1,
       Test = 4
     }
+  }
+
+  public enum BusType
+  {
   }
 
   /// <summary>

@@ -24,6 +24,10 @@ namespace Vector.CANalyzer.Database
     bool OpenDatabaseEditor(string aliasName, string originalName, string filePath, Vector.CANalyzer.BusType busType);
   }
 
+  public interface IDatabase
+  {
+  }
+
   public interface IDatabaseManager
   {
     IList<DatabaseInfo> GetDatabases();

@@ -1,0 +1,6 @@
+namespace Vector.CANalyzer
+{
+    public class ApplicationChannel
+    {
+    }
+}
