@@ -30,9 +30,11 @@ namespace Vector.CANalyzer
         /// </summary>
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (disposing)
+            // The environment is destroyed once; a later Dispose does nothing.
+            if (disposing && !this.mDisposed)
             {
                 this.DestroyEnvironment();
+                this.mDisposed = true;
             }
         }
 
@@ -45,6 +47,7 @@ namespace Vector.CANalyzer
         private IApplication mApp;
         private int mThreadId;
         private IntPtr mThreadEnvironment;
+        private bool mDisposed;
     }
 
     /// <summary>
@@ -67,9 +70,10 @@ namespace Vector.CANalyzer
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (disposing)
+            if (disposing && !this.mDisposed)
             {
                 this.DestroyEnvironment();
+                this.mDisposed = true;
             }
         }
 
@@ -81,5 +85,6 @@ namespace Vector.CANalyzer
 
         private IApplication mApp;
         private IntPtr mThreadEnvironment;
+        private bool mDisposed;
     }
 }

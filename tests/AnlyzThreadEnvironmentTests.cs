@@ -21,5 +21,18 @@ namespace Vector.CANalyzer.Tests
             }
             Assert.Equal(0, host.EnvironmentControl.LiveEnvironments);
         }
+
+        [Fact]
+        public void ASecondDisposeDestroysNothing()
+        {
+            HostApplication host = new HostApplication();
+            NonConstantAnlyzThreadEnvironment perThread = new NonConstantAnlyzThreadEnvironment(host, 7);
+            ConstantAnlyzThreadEnvironment constant = new ConstantAnlyzThreadEnvironment(host);
+            perThread.Dispose();
+            perThread.Dispose();
+            constant.Dispose();
+            constant.Dispose();
+            Assert.Equal(0, host.EnvironmentControl.LiveEnvironments);
+        }
     }
 }
