@@ -15,8 +15,7 @@ namespace Vector.CANalyzer
             this.mThreadId = threadId;
             // The returned handle must be given back, together with the same thread id, to the
             // matching destroy call.
-            IntPtr threadEnvironment = app.AnlyzThreadEnvironmentControl.InitAnlyzThreadEnvironment(threadId);
-            this.mThreadEnvironment = threadEnvironment;
+            this.mThreadEnvironment = app.AnlyzThreadEnvironmentControl.InitAnlyzThreadEnvironment(threadId);
         }
 
         private void DestroyEnvironment()
@@ -59,8 +58,7 @@ namespace Vector.CANalyzer
         public ConstantAnlyzThreadEnvironment(IApplication app)
         {
             this.mApp = app;
-            IntPtr threadEnvironment = app.AnlyzThreadEnvironmentControl.InitConstantAnlyzThreadEnvironment();
-            this.mThreadEnvironment = threadEnvironment;
+            this.mThreadEnvironment = app.AnlyzThreadEnvironmentControl.InitConstantAnlyzThreadEnvironment();
         }
 
         private void DestroyEnvironment()
