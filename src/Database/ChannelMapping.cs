@@ -25,7 +25,7 @@ namespace Vector.CANalyzer.Database
             // index from 0 to 63.
             if ((channelNumber <= kMaxNrOfChannels) && (channelNumber != 0))
             {
-                return mMapping.Get((int)(channelNumber - 1));
+                return mMapping.Get(channelNumber - 1);
             }
             throw new ArgumentException("channelNumber");
         }
@@ -45,15 +45,14 @@ namespace Vector.CANalyzer.Database
         [return: MarshalAs(UnmanagedType.U1)]
         public bool MatchesAllChannels()
         {
-            // 0x40 is 64, meaning every possible channel is assigned.
-            return (this.GetNrOfChannels() == 0x40U);
+            // Every possible channel is assigned.
+            return (this.GetNrOfChannels() == kMaxNrOfChannels);
         }
 
         public uint GetNrOfChannels()
         {
-            int i;
             uint count = 0;
-            for (i = 0; i < 0x40; i++)
+            for (int i = 0; i < kMaxNrOfChannels; i++)
             {
                 if (mMapping.Get(i))
                 {
@@ -78,7 +77,7 @@ namespace Vector.CANalyzer.Database
                 return ushort.MaxValue;
             }
             // Exactly one bit is set at this point, so the first match is the answer.
-            for (int i = 0; i < 0x40; i++)
+            for (int i = 0; i < kMaxNrOfChannels; i++)
             {
                 if (this.mMapping.Get(i))
                 {
@@ -94,7 +93,7 @@ namespace Vector.CANalyzer.Database
         public IList<ushort> GetAllChannels()
         {
             List<ushort> list = new List<ushort>();
-            for (int i = 0; i < 0x40; i++)
+            for (int i = 0; i < kMaxNrOfChannels; i++)
             {
                 if (this.mMapping.Get(i))
                 {
@@ -108,7 +107,7 @@ namespace Vector.CANalyzer.Database
         {
             if ((channelNumber <= kMaxNrOfChannels) && (channelNumber != 0))
             {
-                mMapping.Set((int)(channelNumber - 1), true);
+                mMapping.Set(channelNumber - 1, true);
             }
             else
             {
@@ -120,7 +119,7 @@ namespace Vector.CANalyzer.Database
         {
             if ((channelNumber <= kMaxNrOfChannels) && (channelNumber != 0))
             {
-                mMapping.Set((int)(channelNumber - 1), false);
+                mMapping.Set(channelNumber - 1, false);
             }
             else
             {
